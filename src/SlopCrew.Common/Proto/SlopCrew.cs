@@ -10,7 +10,685 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace SlopCrew.Common.Proto {
 
+public static class CommonReflection {
+  #region Descriptor
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+  static CommonReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "Cgxjb21tb24ucHJvdG8SDWNsdWIuc2xvcHBlcnMiKgoHVmVjdG9yMxIJCgF4",
+          "GAEgASgCEgkKAXkYAiABKAISCQoBehgDIAEoAiI4CgpRdWF0ZXJuaW9uEgkK",
+          "AXgYASABKAISCQoBeRgCIAEoAhIJCgF6GAMgASgCEgkKAXcYBCABKAIiYgoJ",
+          "VHJhbnNmb3JtEigKCHBvc2l0aW9uGAEgASgLMhYuY2x1Yi5zbG9wcGVycy5W",
+          "ZWN0b3IzEisKCHJvdGF0aW9uGAIgASgLMhkuY2x1Yi5zbG9wcGVycy5RdWF0",
+          "ZXJuaW9uIoYBCgZQbGF5ZXISCgoCaWQYASABKA0SDAoEbmFtZRgCIAEoCRIr",
+          "Cgl0cmFuc2Zvcm0YAyABKAsyGC5jbHViLnNsb3BwZXJzLlRyYW5zZm9ybRIR",
+          "CgljaGFyYWN0ZXIYBCABKAUSDgoGb3V0Zml0GAUgASgFEhIKCm1vdmVfc3R5",
+          "bGUYBiABKAUiYwoOUG9zaXRpb25VcGRhdGUSFgoJcGxheWVyX2lkGAEgASgN",
+          "SACIAQESKwoJdHJhbnNmb3JtGAIgASgLMhguY2x1Yi5zbG9wcGVycy5UcmFu",
+          "c2Zvcm1CDAoKX3BsYXllcl9pZCKEAQoMVmlzdWFsVXBkYXRlEhYKCXBsYXll",
+          "cl9pZBgBIAEoDUgAiAEBEhQKDGJvb3N0X2VmZmVjdBgCIAEoBRIXCg9mcmlj",
+          "dGlvbl9lZmZlY3QYAyABKAUSEAoIc3ByYXljYW4YBCABKAgSDQoFcGhvbmUY",
+          "BSABKAhCDAoKX3BsYXllcl9pZCJmCgpSYWNlQ29uZmlnEi4KDnN0YXJ0X3Bv",
+          "c2l0aW9uGAEgASgLMhYuY2x1Yi5zbG9wcGVycy5WZWN0b3IzEigKCG1hcF9w",
+          "aW5zGAIgAygLMhYuY2x1Yi5zbG9wcGVycy5WZWN0b3IzIisKCFJhY2VUaW1l",
+          "EhEKCXBsYXllcl9pZBgBIAEoDRIMCgR0aW1lGAIgASgCIoIBCg9BbmltYXRp",
+          "b25VcGRhdGUSFgoJcGxheWVyX2lkGAEgASgNSACIAQESEQoJYW5pbWF0aW9u",
+          "GAIgASgFEhcKD2ZvcmNlX292ZXJ3cml0ZRgDIAEoCBIPCgdpbnN0YW50GAQg",
+          "ASgIEgwKBHRpbWUYBSABKAJCDAoKX3BsYXllcl9pZCI+CgVTY29yZRINCgVz",
+          "Y29yZRgBIAEoBRISCgpiYXNlX3Njb3JlGAIgASgFEhIKCm11bHRpcGxpZXIY",
+          "AyABKAUiKAoMQ3VzdG9tUGFja2V0EgoKAmlkGAEgASgJEgwKBGRhdGEYAiAB",
+          "KAwiLAoJUXVpY2tDaGF0EhAKCGNhdGVnb3J5GAEgASgFEg0KBWluZGV4GAIg",
+          "ASgFKmoKDUVuY291bnRlclR5cGUSHwobRU5DT1VOVEVSX1RZUEVfU0NPUkVf",
+          "QkFUVExFEAASHwobRU5DT1VOVEVSX1RZUEVfQ09NQk9fQkFUVExFEAESFwoT",
+          "RU5DT1VOVEVSX1RZUEVfUkFDRRACQhiqAhVTbG9wQ3Jldy5Db21tb24uUHJv",
+          "dG9iBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(EncounterType), }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(Vector3), Vector3.Parser, new[]{ "X", "Y", "Z" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(Quaternion), Quaternion.Parser, new[]{ "X", "Y", "Z", "W" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(Transform), Transform.Parser, new[]{ "Position", "Rotation" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(Player), Player.Parser, new[]{ "Id", "Name", "Transform", "Character", "Outfit", "MoveStyle" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(PositionUpdate), PositionUpdate.Parser, new[]{ "PlayerId", "Transform" }, new[]{ "PlayerId" }, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(VisualUpdate), VisualUpdate.Parser, new[]{ "PlayerId", "BoostEffect", "FrictionEffect", "Spraycan", "Phone" }, new[]{ "PlayerId" }, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(RaceConfig), RaceConfig.Parser, new[]{ "StartPosition", "MapPins" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(RaceTime), RaceTime.Parser, new[]{ "PlayerId", "Time" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(AnimationUpdate), AnimationUpdate.Parser, new[]{ "PlayerId", "Animation", "ForceOverwrite", "Instant", "Time" }, new[]{ "PlayerId" }, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(Score), Score.Parser, new[]{ "Score_", "BaseScore", "Multiplier" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(CustomPacket), CustomPacket.Parser, new[]{ "Id", "Data" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(QuickChat), QuickChat.Parser, new[]{ "Category", "Index" }, null, null, null, null)
+        }));
+  }
+  #endregion
+}
+
+#region Enums
+public enum EncounterType {
+  [pbr::OriginalName("ENCOUNTER_TYPE_SCORE_BATTLE")] ScoreBattle = 0,
+  [pbr::OriginalName("ENCOUNTER_TYPE_COMBO_BATTLE")] ComboBattle = 1,
+  [pbr::OriginalName("ENCOUNTER_TYPE_RACE")] Race = 2,
+}
+#endregion
+
 #region Messages
+public sealed partial class Vector3 : pb::IMessage<Vector3>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<Vector3> _parser = new pb::MessageParser<Vector3>(() => new Vector3());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<Vector3> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[0]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public Vector3() { }
+  public Vector3(Vector3 other) : this() { x_ = other.x_; y_ = other.y_; z_ = other.z_; _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
+  public Vector3 Clone() { return new Vector3(this); }
+  private float x_;
+  public float X { get { return x_; } set { x_ = value; } }
+  private float y_;
+  public float Y { get { return y_; } set { y_ = value; } }
+  private float z_;
+  public float Z { get { return z_; } set { z_ = value; } }
+  public override bool Equals(object other) { return Equals(other as Vector3); }
+  public bool Equals(Vector3 other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(X, other.X)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Y, other.Y)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Z, other.Z)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (X != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(X);
+    if (Y != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Y);
+    if (Z != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Z);
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (X != 0F) { output.WriteRawTag(13); output.WriteFloat(X); }
+    if (Y != 0F) { output.WriteRawTag(21); output.WriteFloat(Y); }
+    if (Z != 0F) { output.WriteRawTag(29); output.WriteFloat(Z); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (X != 0F) { size += 1 + 4; }
+    if (Y != 0F) { size += 1 + 4; }
+    if (Z != 0F) { size += 1 + 4; }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(Vector3 other) {
+    if (other == null) { return; }
+    if (other.X != 0F) { X = other.X; }
+    if (other.Y != 0F) { Y = other.Y; }
+    if (other.Z != 0F) { Z = other.Z; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 13: { X = input.ReadFloat(); break; }
+        case 21: { Y = input.ReadFloat(); break; }
+        case 29: { Z = input.ReadFloat(); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class Quaternion : pb::IMessage<Quaternion>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<Quaternion> _parser = new pb::MessageParser<Quaternion>(() => new Quaternion());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<Quaternion> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[1]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public Quaternion() { }
+  public Quaternion(Quaternion other) : this() {
+    x_ = other.x_;
+    y_ = other.y_;
+    z_ = other.z_;
+    w_ = other.w_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public Quaternion Clone() { return new Quaternion(this); }
+  private float x_;
+  public float X { get { return x_; } set { x_ = value; } }
+  private float y_;
+  public float Y { get { return y_; } set { y_ = value; } }
+  private float z_;
+  public float Z { get { return z_; } set { z_ = value; } }
+  private float w_;
+  public float W { get { return w_; } set { w_ = value; } }
+  public override bool Equals(object other) { return Equals(other as Quaternion); }
+  public bool Equals(Quaternion other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(X, other.X)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Y, other.Y)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Z, other.Z)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(W, other.W)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (X != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(X);
+    if (Y != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Y);
+    if (Z != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Z);
+    if (W != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(W);
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (X != 0F) { output.WriteRawTag(13); output.WriteFloat(X); }
+    if (Y != 0F) { output.WriteRawTag(21); output.WriteFloat(Y); }
+    if (Z != 0F) { output.WriteRawTag(29); output.WriteFloat(Z); }
+    if (W != 0F) { output.WriteRawTag(37); output.WriteFloat(W); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (X != 0F) { size += 1 + 4; }
+    if (Y != 0F) { size += 1 + 4; }
+    if (Z != 0F) { size += 1 + 4; }
+    if (W != 0F) { size += 1 + 4; }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(Quaternion other) {
+    if (other == null) { return; }
+    if (other.X != 0F) { X = other.X; }
+    if (other.Y != 0F) { Y = other.Y; }
+    if (other.Z != 0F) { Z = other.Z; }
+    if (other.W != 0F) { W = other.W; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 13: { X = input.ReadFloat(); break; }
+        case 21: { Y = input.ReadFloat(); break; }
+        case 29: { Z = input.ReadFloat(); break; }
+        case 37: { W = input.ReadFloat(); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class Transform : pb::IMessage<Transform>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<Transform> _parser = new pb::MessageParser<Transform>(() => new Transform());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<Transform> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[2]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public Transform() { }
+  public Transform(Transform other) : this() {
+    position_ = other.position_ != null ? other.position_.Clone() : null;
+    rotation_ = other.rotation_ != null ? other.rotation_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public Transform Clone() { return new Transform(this); }
+  private Vector3 position_;
+  public Vector3 Position { get { return position_; } set { position_ = value; } }
+  private Quaternion rotation_;
+  public Quaternion Rotation { get { return rotation_; } set { rotation_ = value; } }
+  public override bool Equals(object other) { return Equals(other as Transform); }
+  public bool Equals(Transform other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (!object.Equals(Position, other.Position)) return false;
+    if (!object.Equals(Rotation, other.Rotation)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (position_ != null) hash ^= Position.GetHashCode();
+    if (rotation_ != null) hash ^= Rotation.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (position_ != null) { output.WriteRawTag(10); output.WriteMessage(Position); }
+    if (rotation_ != null) { output.WriteRawTag(18); output.WriteMessage(Rotation); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (position_ != null) { size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position); }
+    if (rotation_ != null) { size += 1 + pb::CodedOutputStream.ComputeMessageSize(Rotation); }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(Transform other) {
+    if (other == null) { return; }
+    if (other.position_ != null) { if (position_ == null) { Position = new Vector3(); } Position.MergeFrom(other.Position); }
+    if (other.rotation_ != null) { if (rotation_ == null) { Rotation = new Quaternion(); } Rotation.MergeFrom(other.Rotation); }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 10: { if (position_ == null) { Position = new Vector3(); } input.ReadMessage(Position); break; }
+        case 18: { if (rotation_ == null) { Rotation = new Quaternion(); } input.ReadMessage(Rotation); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class Player : pb::IMessage<Player>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<Player> _parser = new pb::MessageParser<Player>(() => new Player());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<Player> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[3]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public Player() { }
+  public Player(Player other) : this() {
+    id_ = other.id_;
+    name_ = other.name_;
+    transform_ = other.transform_ != null ? other.transform_.Clone() : null;
+    character_ = other.character_;
+    outfit_ = other.outfit_;
+    moveStyle_ = other.moveStyle_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public Player Clone() { return new Player(this); }
+  private uint id_;
+  public uint Id { get { return id_; } set { id_ = value; } }
+  private string name_ = "";
+  public string Name { get { return name_; } set { name_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); } }
+  private Transform transform_;
+  public Transform Transform { get { return transform_; } set { transform_ = value; } }
+  private int character_;
+  public int Character { get { return character_; } set { character_ = value; } }
+  private int outfit_;
+  public int Outfit { get { return outfit_; } set { outfit_ = value; } }
+  private int moveStyle_;
+  public int MoveStyle { get { return moveStyle_; } set { moveStyle_ = value; } }
+  public override bool Equals(object other) { return Equals(other as Player); }
+  public bool Equals(Player other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (!object.Equals(Transform, other.Transform)) return false;
+    if (Character != other.Character) return false;
+    if (Outfit != other.Outfit) return false;
+    if (MoveStyle != other.MoveStyle) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id != 0) hash ^= Id.GetHashCode();
+    if (Name.Length != 0) hash ^= Name.GetHashCode();
+    if (transform_ != null) hash ^= Transform.GetHashCode();
+    if (Character != 0) hash ^= Character.GetHashCode();
+    if (Outfit != 0) hash ^= Outfit.GetHashCode();
+    if (MoveStyle != 0) hash ^= MoveStyle.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id != 0) { output.WriteRawTag(8); output.WriteUInt32(Id); }
+    if (Name.Length != 0) { output.WriteRawTag(18); output.WriteString(Name); }
+    if (transform_ != null) { output.WriteRawTag(26); output.WriteMessage(Transform); }
+    if (Character != 0) { output.WriteRawTag(32); output.WriteInt32(Character); }
+    if (Outfit != 0) { output.WriteRawTag(40); output.WriteInt32(Outfit); }
+    if (MoveStyle != 0) { output.WriteRawTag(48); output.WriteInt32(MoveStyle); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (Id != 0) { size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Id); }
+    if (Name.Length != 0) { size += 1 + pb::CodedOutputStream.ComputeStringSize(Name); }
+    if (transform_ != null) { size += 1 + pb::CodedOutputStream.ComputeMessageSize(Transform); }
+    if (Character != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(Character); }
+    if (Outfit != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(Outfit); }
+    if (MoveStyle != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(MoveStyle); }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(Player other) {
+    if (other == null) { return; }
+    if (other.Id != 0) { Id = other.Id; }
+    if (other.Name.Length != 0) { Name = other.Name; }
+    if (other.transform_ != null) { if (transform_ == null) { Transform = new Transform(); } Transform.MergeFrom(other.Transform); }
+    if (other.Character != 0) { Character = other.Character; }
+    if (other.Outfit != 0) { Outfit = other.Outfit; }
+    if (other.MoveStyle != 0) { MoveStyle = other.MoveStyle; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 8: { Id = input.ReadUInt32(); break; }
+        case 18: { Name = input.ReadString(); break; }
+        case 26: { if (transform_ == null) { Transform = new Transform(); } input.ReadMessage(Transform); break; }
+        case 32: { Character = input.ReadInt32(); break; }
+        case 40: { Outfit = input.ReadInt32(); break; }
+        case 48: { MoveStyle = input.ReadInt32(); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class PositionUpdate : pb::IMessage<PositionUpdate>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<PositionUpdate> _parser = new pb::MessageParser<PositionUpdate>(() => new PositionUpdate());
+  private pb::UnknownFieldSet _unknownFields;
+  private int _hasBits0;
+  public static pb::MessageParser<PositionUpdate> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[4]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public PositionUpdate() { }
+  public PositionUpdate(PositionUpdate other) : this() {
+    _hasBits0 = other._hasBits0;
+    playerId_ = other.playerId_;
+    transform_ = other.transform_ != null ? other.transform_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public PositionUpdate Clone() { return new PositionUpdate(this); }
+  private uint playerId_;
+  public uint PlayerId { get { if ((_hasBits0 & 1) != 0) { return playerId_; } else { return 0; } } set { _hasBits0 |= 1; playerId_ = value; } }
+  public bool HasPlayerId { get { return (_hasBits0 & 1) != 0; } }
+  public void ClearPlayerId() { _hasBits0 &= ~1; }
+  private Transform transform_;
+  public Transform Transform { get { return transform_; } set { transform_ = value; } }
+  public override bool Equals(object other) { return Equals(other as PositionUpdate); }
+  public bool Equals(PositionUpdate other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (PlayerId != other.PlayerId) return false;
+    if (!object.Equals(Transform, other.Transform)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (HasPlayerId) hash ^= PlayerId.GetHashCode();
+    if (transform_ != null) hash ^= Transform.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (HasPlayerId) { output.WriteRawTag(8); output.WriteUInt32(PlayerId); }
+    if (transform_ != null) { output.WriteRawTag(18); output.WriteMessage(Transform); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (HasPlayerId) { size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PlayerId); }
+    if (transform_ != null) { size += 1 + pb::CodedOutputStream.ComputeMessageSize(Transform); }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(PositionUpdate other) {
+    if (other == null) { return; }
+    if (other.HasPlayerId) { PlayerId = other.PlayerId; }
+    if (other.transform_ != null) { if (transform_ == null) { Transform = new Transform(); } Transform.MergeFrom(other.Transform); }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 8: { PlayerId = input.ReadUInt32(); break; }
+        case 18: { if (transform_ == null) { Transform = new Transform(); } input.ReadMessage(Transform); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class VisualUpdate : pb::IMessage<VisualUpdate>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<VisualUpdate> _parser = new pb::MessageParser<VisualUpdate>(() => new VisualUpdate());
+  private pb::UnknownFieldSet _unknownFields;
+  private int _hasBits0;
+  public static pb::MessageParser<VisualUpdate> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[5]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public VisualUpdate() { }
+  public VisualUpdate(VisualUpdate other) : this() {
+    _hasBits0 = other._hasBits0;
+    playerId_ = other.playerId_;
+    boostEffect_ = other.boostEffect_;
+    frictionEffect_ = other.frictionEffect_;
+    spraycan_ = other.spraycan_;
+    phone_ = other.phone_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public VisualUpdate Clone() { return new VisualUpdate(this); }
+  private uint playerId_;
+  public uint PlayerId { get { if ((_hasBits0 & 1) != 0) { return playerId_; } else { return 0; } } set { _hasBits0 |= 1; playerId_ = value; } }
+  public bool HasPlayerId { get { return (_hasBits0 & 1) != 0; } }
+  public void ClearPlayerId() { _hasBits0 &= ~1; }
+  private int boostEffect_;
+  public int BoostEffect { get { return boostEffect_; } set { boostEffect_ = value; } }
+  private int frictionEffect_;
+  public int FrictionEffect { get { return frictionEffect_; } set { frictionEffect_ = value; } }
+  private bool spraycan_;
+  public bool Spraycan { get { return spraycan_; } set { spraycan_ = value; } }
+  private bool phone_;
+  public bool Phone { get { return phone_; } set { phone_ = value; } }
+  public override bool Equals(object other) { return Equals(other as VisualUpdate); }
+  public bool Equals(VisualUpdate other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (PlayerId != other.PlayerId) return false;
+    if (BoostEffect != other.BoostEffect) return false;
+    if (FrictionEffect != other.FrictionEffect) return false;
+    if (Spraycan != other.Spraycan) return false;
+    if (Phone != other.Phone) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (HasPlayerId) hash ^= PlayerId.GetHashCode();
+    if (BoostEffect != 0) hash ^= BoostEffect.GetHashCode();
+    if (FrictionEffect != 0) hash ^= FrictionEffect.GetHashCode();
+    if (Spraycan != false) hash ^= Spraycan.GetHashCode();
+    if (Phone != false) hash ^= Phone.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (HasPlayerId) { output.WriteRawTag(8); output.WriteUInt32(PlayerId); }
+    if (BoostEffect != 0) { output.WriteRawTag(16); output.WriteInt32(BoostEffect); }
+    if (FrictionEffect != 0) { output.WriteRawTag(24); output.WriteInt32(FrictionEffect); }
+    if (Spraycan != false) { output.WriteRawTag(32); output.WriteBool(Spraycan); }
+    if (Phone != false) { output.WriteRawTag(40); output.WriteBool(Phone); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (HasPlayerId) { size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PlayerId); }
+    if (BoostEffect != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(BoostEffect); }
+    if (FrictionEffect != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(FrictionEffect); }
+    if (Spraycan != false) { size += 1 + 1; }
+    if (Phone != false) { size += 1 + 1; }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(VisualUpdate other) {
+    if (other == null) { return; }
+    if (other.HasPlayerId) { PlayerId = other.PlayerId; }
+    if (other.BoostEffect != 0) { BoostEffect = other.BoostEffect; }
+    if (other.FrictionEffect != 0) { FrictionEffect = other.FrictionEffect; }
+    if (other.Spraycan != false) { Spraycan = other.Spraycan; }
+    if (other.Phone != false) { Phone = other.Phone; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 8: { PlayerId = input.ReadUInt32(); break; }
+        case 16: { BoostEffect = input.ReadInt32(); break; }
+        case 24: { FrictionEffect = input.ReadInt32(); break; }
+        case 32: { Spraycan = input.ReadBool(); break; }
+        case 40: { Phone = input.ReadBool(); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class RaceConfig : pb::IMessage<RaceConfig>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<RaceConfig> _parser = new pb::MessageParser<RaceConfig>(() => new RaceConfig());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<RaceConfig> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[6]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public RaceConfig() { }
+  public RaceConfig(RaceConfig other) : this() {
+    startPosition_ = other.startPosition_ != null ? other.startPosition_.Clone() : null;
+    mapPins_ = other.mapPins_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public RaceConfig Clone() { return new RaceConfig(this); }
+  private Vector3 startPosition_;
+  public Vector3 StartPosition { get { return startPosition_; } set { startPosition_ = value; } }
+  private static readonly pb::FieldCodec<Vector3> _repeated_mapPins_codec = pb::FieldCodec.ForMessage(18, Vector3.Parser);
+  private readonly pbc::RepeatedField<Vector3> mapPins_ = new pbc::RepeatedField<Vector3>();
+  public pbc::RepeatedField<Vector3> MapPins { get { return mapPins_; } }
+  public override bool Equals(object other) { return Equals(other as RaceConfig); }
+  public bool Equals(RaceConfig other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (!object.Equals(StartPosition, other.StartPosition)) return false;
+    if(!mapPins_.Equals(other.mapPins_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (startPosition_ != null) hash ^= StartPosition.GetHashCode();
+    hash ^= mapPins_.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (startPosition_ != null) { output.WriteRawTag(10); output.WriteMessage(StartPosition); }
+    mapPins_.WriteTo(ref output, _repeated_mapPins_codec);
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (startPosition_ != null) { size += 1 + pb::CodedOutputStream.ComputeMessageSize(StartPosition); }
+    size += mapPins_.CalculateSize(_repeated_mapPins_codec);
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(RaceConfig other) {
+    if (other == null) { return; }
+    if (other.startPosition_ != null) { if (startPosition_ == null) { StartPosition = new Vector3(); } StartPosition.MergeFrom(other.StartPosition); }
+    mapPins_.Add(other.mapPins_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 10: { if (startPosition_ == null) { StartPosition = new Vector3(); } input.ReadMessage(StartPosition); break; }
+        case 18: { mapPins_.AddEntriesFrom(ref input, _repeated_mapPins_codec); break; }
+      }
+    }
+  }
+}
+
+public sealed partial class RaceTime : pb::IMessage<RaceTime>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<RaceTime> _parser = new pb::MessageParser<RaceTime>(() => new RaceTime());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<RaceTime> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[7]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public RaceTime() { }
+  public RaceTime(RaceTime other) : this() {
+    playerId_ = other.playerId_;
+    time_ = other.time_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public RaceTime Clone() { return new RaceTime(this); }
+  private uint playerId_;
+  public uint PlayerId { get { return playerId_; } set { playerId_ = value; } }
+  private float time_;
+  public float Time { get { return time_; } set { time_ = value; } }
+  public override bool Equals(object other) { return Equals(other as RaceTime); }
+  public bool Equals(RaceTime other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (PlayerId != other.PlayerId) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Time, other.Time)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (PlayerId != 0) hash ^= PlayerId.GetHashCode();
+    if (Time != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Time);
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (PlayerId != 0) { output.WriteRawTag(8); output.WriteUInt32(PlayerId); }
+    if (Time != 0F) { output.WriteRawTag(21); output.WriteFloat(Time); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (PlayerId != 0) { size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PlayerId); }
+    if (Time != 0F) { size += 1 + 4; }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(RaceTime other) {
+    if (other == null) { return; }
+    if (other.PlayerId != 0) { PlayerId = other.PlayerId; }
+    if (other.Time != 0F) { Time = other.Time; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 8: { PlayerId = input.ReadUInt32(); break; }
+        case 21: { Time = input.ReadFloat(); break; }
+      }
+    }
+  }
+}
+
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 public sealed partial class AnimationUpdate : pb::IMessage<AnimationUpdate>
@@ -695,6 +1373,71 @@ public sealed partial class CustomPacket : pb::IMessage<CustomPacket>
     }
   }
 
+}
+
+public sealed partial class QuickChat : pb::IMessage<QuickChat>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<QuickChat> _parser = new pb::MessageParser<QuickChat>(() => new QuickChat());
+  private pb::UnknownFieldSet _unknownFields;
+  public static pb::MessageParser<QuickChat> Parser { get { return _parser; } }
+  public static pbr::MessageDescriptor Descriptor { get { return CommonReflection.Descriptor.MessageTypes[11]; } }
+  pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+  public QuickChat() { }
+  public QuickChat(QuickChat other) : this() {
+    category_ = other.category_;
+    index_ = other.index_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+  public QuickChat Clone() { return new QuickChat(this); }
+  private int category_;
+  public int Category { get { return category_; } set { category_ = value; } }
+  private int index_;
+  public int Index { get { return index_; } set { index_ = value; } }
+  public override bool Equals(object other) { return Equals(other as QuickChat); }
+  public bool Equals(QuickChat other) {
+    if (ReferenceEquals(other, null)) { return false; }
+    if (ReferenceEquals(other, this)) { return true; }
+    if (Category != other.Category) return false;
+    if (Index != other.Index) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Category != 0) hash ^= Category.GetHashCode();
+    if (Index != 0) hash ^= Index.GetHashCode();
+    if (_unknownFields != null) { hash ^= _unknownFields.GetHashCode(); }
+    return hash;
+  }
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Category != 0) { output.WriteRawTag(8); output.WriteInt32(Category); }
+    if (Index != 0) { output.WriteRawTag(16); output.WriteInt32(Index); }
+    if (_unknownFields != null) { _unknownFields.WriteTo(ref output); }
+  }
+  public int CalculateSize() {
+    int size = 0;
+    if (Category != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(Category); }
+    if (Index != 0) { size += 1 + pb::CodedOutputStream.ComputeInt32Size(Index); }
+    if (_unknownFields != null) { size += _unknownFields.CalculateSize(); }
+    return size;
+  }
+  public void MergeFrom(QuickChat other) {
+    if (other == null) { return; }
+    if (other.Category != 0) { Category = other.Category; }
+    if (other.Index != 0) { Index = other.Index; }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+  public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+        case 8: { Category = input.ReadInt32(); break; }
+        case 16: { Index = input.ReadInt32(); break; }
+      }
+    }
+  }
 }
 
 #endregion
