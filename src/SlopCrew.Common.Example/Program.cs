@@ -19,7 +19,13 @@ namespace SlopCrew.Common.Example {
         output.WriteLine("usage: SlopCrew.Common.Example clientbound|serverbound < message.json");
         return 1;
       }
-      IMessage message = JsonParser.Default.Parse(input.ReadToEnd(), envelope);
+      IMessage message;
+      try {
+        message = JsonParser.Default.Parse(input.ReadToEnd(), envelope);
+      } catch (Exception e) when (e is InvalidJsonException || e is InvalidProtocolBufferException) {
+        output.WriteLine("not a " + direction + " message: " + e.Message);
+        return 1;
+      }
       byte[] bytes = message.ToByteArray();
       IMessage decoded = envelope.Parser.ParseFrom(bytes);
       output.WriteLine(bytes.Length + " bytes: " + BitConverter.ToString(bytes).Replace('-', ' '));

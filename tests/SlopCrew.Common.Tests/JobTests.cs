@@ -190,6 +190,14 @@ namespace SlopCrew.Common.Tests {
       output = new StringWriter();
       Assert.Equal(1, Example.Program.Run(new[] { "sideways" }, new StringReader(""), output));
       Assert.StartsWith("usage:", output.ToString());
+
+      // a mistyped message is reported, not thrown: bad JSON, then a field that the envelope does not have
+      output = new StringWriter();
+      Assert.Equal(1, Example.Program.Run(new[] { "serverbound" }, new StringReader("{\"ping\": {\"id\": 1, \"time\": }}"), output));
+      Assert.StartsWith("not a serverbound message: ", output.ToString());
+      output = new StringWriter();
+      Assert.Equal(1, Example.Program.Run(new[] { "serverbound" }, new StringReader("{\"pong\": {}}"), output));
+      Assert.Equal("not a serverbound message: Unknown field: pong" + output.NewLine, output.ToString());
     }
   }
 }
