@@ -6,7 +6,7 @@ using Xunit;
 using static SlopCrew.Common.Tests.Wire;
 
 namespace SlopCrew.Common.Tests {
-  // Job 13: the descriptors that the generated classes, JSON and reflection rest on.
+  // The descriptors that the generated classes, JSON and reflection rest on.
   public class DescriptorTests {
     [Fact]
     public void EveryClassHasItsOwnDescriptor() {

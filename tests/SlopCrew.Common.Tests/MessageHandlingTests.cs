@@ -6,7 +6,7 @@ using Xunit;
 using static SlopCrew.Common.Tests.Wire;
 
 namespace SlopCrew.Common.Tests {
-  // Job 12: what the generated classes do with a message besides sending it.
+  // What the generated classes do with a message besides sending it.
   public class MessageHandlingTests {
     private static ClientboundMessage Battle() {
       return new ClientboundMessage { EncounterUpdate = new ClientboundEncounterUpdate {
